@@ -28,7 +28,6 @@ public class SilksongModLearning : BaseUnityPlugin
     static void TurnOnClawmaidens(GameManager __instance){
         // The flag records removal, so it is the inverse of the setting: true setting writes
         // false, bringing them back; false setting writes true.
-        bool value = !clawmaidens.Value;
-        __instance.playerData.marionettesBurned = value;
+        __instance.playerData.marionettesBurned = !clawmaidens.Value;
     }
 }
